@@ -1376,7 +1376,7 @@ namespace Config
 
             // Deepest mineral layer, listed after Size 282. Weights total 1000: Silver4 280,
             // BigCrystal 200, Gold3 200, Platinum3 120, Sapphire 100 and Gold4 100.
-            // EmptyLayersCount stays 2.
+            // EmptyLayersCount is 4, as in every zone's deepest mineral layer.
             var layer8 = new GroundLayer
 
             {
@@ -1397,7 +1397,7 @@ namespace Config
                     {MineralId.Silver4, 280},
                 },
 
-                EmptyLayersCount = 2,
+                EmptyLayersCount = 4,
                 Holes = new Dictionary<Vector2Int, string>()
                 {
                     {new Vector2Int(6, 8), "Hole1"},

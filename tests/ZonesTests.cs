@@ -37,6 +37,7 @@ public class ZonesTests
         Assert.Equal(name, zone.Name);
         Assert.Equal(layers, zone.Layers.Count);
         Assert.Equal(sizeTotal, zone.Layers.Sum(l => l.Size));
+        Assert.Equal(4, zone.Layers[layers - 3].EmptyLayersCount);
     }
 
     [Fact]
